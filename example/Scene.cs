@@ -1,6 +1,4 @@
 // Example host: does the engine's part for the menu scene.
-using System;
-using System.Linq;
 using System.Reflection;
 using UnityEngine;
 

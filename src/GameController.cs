@@ -1,5 +1,3 @@
-using UnityEngine;
-
-public class GameController : MonoBehaviour {
+public class GameController {
 	public static bool havenext;
 }

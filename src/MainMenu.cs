@@ -14,7 +14,7 @@ public class MainMenu : MonoBehaviour {
 	void Start () {
 		// Time scale is global and survives scene loads, so it is reset to normal speed here.
 		Time.timeScale = 1;
-		havelevel = false;
+		havelevel = GameController.havenext;
 		if(GameController.havenext){
 			menu.SetActive(false);
 			levels.SetActive(true);

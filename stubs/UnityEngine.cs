@@ -1,6 +1,4 @@
 // Stand-in for the Unity engine: what src/ calls of it.
-using System.Collections.Generic;
-
 namespace UnityEngine {
 	public enum KeyCode { Escape }
 	public class Input {
@@ -26,7 +24,7 @@ namespace UnityEngine {
 	public class MonoBehaviour {
 		public Transform transform = new();
 		public static void print(object message){
-			System.Console.WriteLine(message);
+			Console.WriteLine(message);
 		}
 	}
 	public class Time {

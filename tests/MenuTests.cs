@@ -9,9 +9,11 @@ public class MenuTests {
 		Assert.Equal(1, Time.timeScale);
 		Assert.Equal("menu", scene.Active());
 		GameController.havenext = true;
-		scene = new Scene();
+		scene = new();
 		GameController.havenext = false;
 		Assert.Equal("levels", scene.Active());
+		scene.Frame("Escape");
+		Assert.Equal("menu SoundOnbtn", scene.Active());
 	}
 
 	[Fact]
